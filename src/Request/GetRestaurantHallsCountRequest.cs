@@ -1,0 +1,17 @@
+using System;
+using Common.Model.Filter;
+using Common.Service.ServiceModel.Restaurant.Response;
+using ServiceStack;
+
+namespace Common.Service.ServiceModel.Restaurant.Request;
+
+/// <summary>
+/// Uses the same filter type as the list request, so counts match listed results.
+/// </summary>
+[Serializable]
+public class GetRestaurantHallsCountRequest : IReturn<GetRestaurantHallsCountResponse>
+{
+    public RestaurantHallsFilter Filter { get; set; }
+
+    public GetRestaurantHallsCountRequest(RestaurantHallsFilter filter) => Filter = filter;
+}

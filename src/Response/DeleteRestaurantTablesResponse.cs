@@ -1,0 +1,19 @@
+namespace Common.Service.ServiceModel.Restaurant.Response;
+
+using System;
+using Common.Service.ServiceHelper;
+
+/// <summary>
+/// Success is exactly the boolean passed in; no payload is returned.
+/// </summary>
+[Serializable]
+public class DeleteRestaurantTablesResponse : ResponseModel
+{
+    public DeleteRestaurantTablesResponse(bool res) : base(res)
+    {
+    }
+
+    public DeleteRestaurantTablesResponse(Exception ex, int code) : base(ex, code)
+    {
+    }
+}

@@ -1,0 +1,19 @@
+namespace Common.Service.ServiceModel.Restaurant.Response;
+
+using System;
+using Common.Service.ServiceHelper;
+
+/// <summary>
+/// Success is always true for a count, including a count of zero.
+/// </summary>
+[Serializable]
+public class GetRestaurantTablesCountResponse : ResponseModel
+{
+    public int Count { get; set; }
+
+    public GetRestaurantTablesCountResponse(int count) : base(true) => Count = count;
+
+    public GetRestaurantTablesCountResponse(Exception ex, int code) : base(ex, code)
+    {
+    }
+}
