@@ -1,0 +1,11 @@
+namespace Common.Model;
+
+using System;
+
+/// <summary>
+/// A restaurant ingredient, sent whole when it is added, updated or deleted.
+/// </summary>
+[Serializable]
+public class RestaurantIngredientModel
+{
+}
